@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+using NUnit.Framework;
+
+namespace ReplayDisabler.Tests
+{
+	[TestFixture]
+	public class main_FRMTests
+	{
+		string path;
+		main_FRM form;
+
+		void Open(byte[] data)
+		{
+			path = Path.GetTempFileName();
+			File.WriteAllBytes(path, data);
+			Reopen();
+		}
+
+		void Reopen()
+		{
+			if (form != null)
+				form.Dispose();
+			form = new main_FRM();
+			form.Show();
+			form.OpenFile(path);
+		}
+
+		List<CheckBox> Toggles()
+		{
+			List<CheckBox> toggles = new List<CheckBox>();
+			foreach (Control control in form.Controls)
+				if (control is CheckBox)
+					toggles.Add((CheckBox)control);
+			return toggles;
+		}
+
+		[TearDown]
+		public void Close()
+		{
+			form.Dispose();
+			form = null;
+			File.Delete(path);
+		}
+
+		[Test]
+		public void OpeningShowsEveryToggleOn()
+		{
+			Open(GameExe.Build(true));
+			Assert.AreEqual(path, form.path_TB.Text);
+			Assert.AreEqual(18, Toggles().Count);
+			foreach (CheckBox toggle in Toggles())
+				Assert.IsTrue(toggle.Enabled && toggle.Checked, toggle.Name);
+		}
+
+		[Test]
+		public void SavingTogglesOffWritesTheDisabledBytes()
+		{
+			Open(GameExe.Build(true));
+			foreach (CheckBox toggle in Toggles())
+				toggle.Checked = false;
+			form.save_BTN.PerformClick();
+			Assert.AreEqual(GameExe.Build(false), File.ReadAllBytes(path));
+			Reopen();
+			foreach (CheckBox toggle in Toggles())
+				Assert.IsTrue(toggle.Enabled && !toggle.Checked, toggle.Name);
+		}
+
+		[Test]
+		public void FileWithoutPatternsGreysEveryControlAndSaveWritesNothing()
+		{
+			byte[] data = new byte[0x1000];
+			Open(data);
+			foreach (CheckBox toggle in Toggles())
+				Assert.IsFalse(toggle.Enabled, toggle.Name);
+			form.save_BTN.PerformClick();
+			Assert.AreEqual(data, File.ReadAllBytes(path));
+		}
+
+		[Test]
+		public void UnknownOrMissingBytesGreyTheirControlAndSaveLeavesThem()
+		{
+			byte[] data = GameExe.Build(true);
+			int logo = GameExe.PatternAt(PatchOffsets.LogoPattern) + PatchOffsets.LogoDistance;
+			int replay = GameExe.PatternAt(PatchOffsets.ReplayPattern);
+			data[logo] = 0xFF;
+			data[replay + PatchOffsets.ReplayOffsideDistance[1]] = PatchOffsets.ReplayOffsideDisabled[1];
+			data[GameExe.PatternAt(PatchOffsets.ReplayLogoPatternD)] = 0;
+			Open(data);
+			foreach (CheckBox toggle in Toggles())
+			{
+				Assert.AreEqual(toggle != form.logo_CHK && toggle != form.offsideReplay_CHK && toggle != form.replayLogo_CHK, toggle.Enabled, toggle.Name);
+				toggle.Checked = false;
+			}
+			form.save_BTN.PerformClick();
+			byte[] saved = File.ReadAllBytes(path);
+			Assert.AreEqual(0xFF, saved[logo]);
+			Assert.AreEqual(PatchOffsets.LogoEnabled[1], saved[logo + 1]);
+			Assert.AreEqual(PatchOffsets.ReplayOffsideEnabled[0], saved[replay + PatchOffsets.ReplayOffsideDistance[0]]);
+			Assert.AreEqual(PatchOffsets.ReplayLogoEnabled[0], saved[GameExe.PatternAt(PatchOffsets.ReplayLogoPatternA) + PatchOffsets.ReplayLogoDistanceA]);
+			Assert.AreEqual(PatchOffsets.ReplayGoalDisabled[0], saved[replay + PatchOffsets.ReplayGoalDistance]);
+		}
+	}
+}
