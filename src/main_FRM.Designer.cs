@@ -49,8 +49,18 @@ namespace ReplayDisabler
 			this.offsideCutscene_CHK = new System.Windows.Forms.CheckBox();
 			this.foulCutscene_CHK = new System.Windows.Forms.CheckBox();
 			this.goalCutscene_CHK = new System.Windows.Forms.CheckBox();
+			this.exhiCursor_PB = new System.Windows.Forms.PictureBox();
+			this.exhiColor_LBL = new System.Windows.Forms.Label();
+			this.uefaCursor_PB = new System.Windows.Forms.PictureBox();
+			this.uefaColor_LBL = new System.Windows.Forms.Label();
+			this.copaCursor_PB = new System.Windows.Forms.PictureBox();
+			this.copaColor_LBL = new System.Windows.Forms.Label();
+			this.default_BTN = new System.Windows.Forms.Button();
 			this.save_BTN = new System.Windows.Forms.Button();
 			((System.ComponentModel.ISupportInitialize)(this.symbol_PB)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.exhiCursor_PB)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.uefaCursor_PB)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.copaCursor_PB)).BeginInit();
 			this.SuspendLayout();
 			// 
 			// symbol_PB
@@ -220,12 +230,71 @@ namespace ReplayDisabler
 			this.goalCutscene_CHK.TabIndex = 19;
 			this.goalCutscene_CHK.Text = "Goal cutscene";
 			// 
+			// exhiCursor_PB
+			// 
+			this.exhiCursor_PB.Image = global::ReplayDisabler.Properties.Resources.cursor_default;
+			this.exhiCursor_PB.Location = new System.Drawing.Point(12, 236);
+			this.exhiCursor_PB.Name = "exhiCursor_PB";
+			this.exhiCursor_PB.Size = new System.Drawing.Size(24, 24);
+			// 
+			// exhiColor_LBL
+			// 
+			this.exhiColor_LBL.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.exhiColor_LBL.Location = new System.Drawing.Point(40, 236);
+			this.exhiColor_LBL.Name = "exhiColor_LBL";
+			this.exhiColor_LBL.Size = new System.Drawing.Size(84, 24);
+			this.exhiColor_LBL.Text = "Exhibition";
+			this.exhiColor_LBL.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.exhiColor_LBL.Click += new System.EventHandler(this.color_LBL_Click);
+			// 
+			// uefaCursor_PB
+			// 
+			this.uefaCursor_PB.Image = global::ReplayDisabler.Properties.Resources.cursor_default;
+			this.uefaCursor_PB.Location = new System.Drawing.Point(132, 236);
+			this.uefaCursor_PB.Name = "uefaCursor_PB";
+			this.uefaCursor_PB.Size = new System.Drawing.Size(24, 24);
+			// 
+			// uefaColor_LBL
+			// 
+			this.uefaColor_LBL.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.uefaColor_LBL.Location = new System.Drawing.Point(160, 236);
+			this.uefaColor_LBL.Name = "uefaColor_LBL";
+			this.uefaColor_LBL.Size = new System.Drawing.Size(84, 24);
+			this.uefaColor_LBL.Text = "UEFA";
+			this.uefaColor_LBL.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.uefaColor_LBL.Click += new System.EventHandler(this.color_LBL_Click);
+			// 
+			// copaCursor_PB
+			// 
+			this.copaCursor_PB.Image = global::ReplayDisabler.Properties.Resources.cursor_default;
+			this.copaCursor_PB.Location = new System.Drawing.Point(252, 236);
+			this.copaCursor_PB.Name = "copaCursor_PB";
+			this.copaCursor_PB.Size = new System.Drawing.Size(24, 24);
+			// 
+			// copaColor_LBL
+			// 
+			this.copaColor_LBL.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.copaColor_LBL.Location = new System.Drawing.Point(280, 236);
+			this.copaColor_LBL.Name = "copaColor_LBL";
+			this.copaColor_LBL.Size = new System.Drawing.Size(84, 24);
+			this.copaColor_LBL.Text = "Copa";
+			this.copaColor_LBL.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.copaColor_LBL.Click += new System.EventHandler(this.color_LBL_Click);
+			// 
+			// default_BTN
+			// 
+			this.default_BTN.Location = new System.Drawing.Point(372, 236);
+			this.default_BTN.Name = "default_BTN";
+			this.default_BTN.TabIndex = 20;
+			this.default_BTN.Text = "Default";
+			this.default_BTN.Click += new System.EventHandler(this.default_BTN_Click);
+			// 
 			// save_BTN
 			// 
 			this.save_BTN.Enabled = false;
-			this.save_BTN.Location = new System.Drawing.Point(413, 236);
+			this.save_BTN.Location = new System.Drawing.Point(413, 272);
 			this.save_BTN.Name = "save_BTN";
-			this.save_BTN.TabIndex = 20;
+			this.save_BTN.TabIndex = 21;
 			this.save_BTN.Text = "Save";
 			this.save_BTN.Click += new System.EventHandler(this.save_BTN_Click);
 			// 
@@ -233,8 +302,15 @@ namespace ReplayDisabler
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.ClientSize = new System.Drawing.Size(500, 271);
+			this.ClientSize = new System.Drawing.Size(500, 307);
 			this.Controls.Add(this.save_BTN);
+			this.Controls.Add(this.default_BTN);
+			this.Controls.Add(this.copaColor_LBL);
+			this.Controls.Add(this.copaCursor_PB);
+			this.Controls.Add(this.uefaColor_LBL);
+			this.Controls.Add(this.uefaCursor_PB);
+			this.Controls.Add(this.exhiColor_LBL);
+			this.Controls.Add(this.exhiCursor_PB);
 			this.Controls.Add(this.goalCutscene_CHK);
 			this.Controls.Add(this.foulCutscene_CHK);
 			this.Controls.Add(this.offsideCutscene_CHK);
@@ -261,6 +337,9 @@ namespace ReplayDisabler
 			this.Name = "main_FRM";
 			this.Text = "ReplayDisabler";
 			((System.ComponentModel.ISupportInitialize)(this.symbol_PB)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.exhiCursor_PB)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.uefaCursor_PB)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.copaCursor_PB)).EndInit();
 			this.ResumeLayout(false);
 			this.PerformLayout();
 
@@ -289,6 +368,13 @@ namespace ReplayDisabler
 		internal System.Windows.Forms.CheckBox offsideCutscene_CHK;
 		internal System.Windows.Forms.CheckBox foulCutscene_CHK;
 		internal System.Windows.Forms.CheckBox goalCutscene_CHK;
+		internal System.Windows.Forms.PictureBox exhiCursor_PB;
+		internal System.Windows.Forms.Label exhiColor_LBL;
+		internal System.Windows.Forms.PictureBox uefaCursor_PB;
+		internal System.Windows.Forms.Label uefaColor_LBL;
+		internal System.Windows.Forms.PictureBox copaCursor_PB;
+		internal System.Windows.Forms.Label copaColor_LBL;
+		internal System.Windows.Forms.Button default_BTN;
 		internal System.Windows.Forms.Button save_BTN;
 	}
 }

@@ -87,6 +87,10 @@ namespace ReplayDisabler
 			ShowToggle(data, shotReplay_CHK, At(PatchOffsets.ReplayOffset, PatchOffsets.ReplayShotDistance), PatchOffsets.ReplayShotEnabled, PatchOffsets.ReplayShotDisabled);
 			ShowToggle(data, offsideReplay_CHK, Spread(PatchOffsets.ReplayOffset, PatchOffsets.ReplayOffsideDistance), PatchOffsets.ReplayOffsideEnabled, PatchOffsets.ReplayOffsideDisabled);
 			ShowToggle(data, replayLogo_CHK, new long[] { PatchOffsets.ReplayLogoOffsetA, PatchOffsets.ReplayLogoOffsetB, PatchOffsets.ReplayLogoOffsetC, PatchOffsets.ReplayLogoOffsetD }, PatchOffsets.ReplayLogoEnabled, PatchOffsets.ReplayLogoDisabled);
+			ShowColor(data, exhiColor_LBL, PatchOffsets.CursorColorExhiDistance);
+			ShowColor(data, uefaColor_LBL, PatchOffsets.CursorColorUefaDistance);
+			ShowColor(data, copaColor_LBL, PatchOffsets.CursorColorCopaDistance);
+			default_BTN.Enabled = PatchOffsets.CursorOffset >= 0;
 		}
 
 		void ShowToggle(byte[] data, CheckBox box, long offset, byte[] enabled, byte[] disabled)
@@ -100,6 +104,41 @@ namespace ReplayDisabler
 			box.Checked = Same(bytes, enabled);
 			box.Enabled = box.Checked || Same(bytes, disabled);
 			patches.Add(new Patch { Control = box, Places = places, Bytes = () => box.Checked ? enabled : disabled });
+		}
+
+		// The colour is shown opaque; its alpha byte, read or default, is kept in Tag.
+		void ShowColor(byte[] data, Label color, int distance)
+		{
+			long[] places = Run(At(PatchOffsets.CursorOffset, distance), 4);
+			byte[] bytes = Read(data, places);
+			color.Enabled = bytes != null;
+			if (bytes != null)
+				SetColor(color, Array.ConvertAll(bytes, value => (float)value));
+			patches.Add(new Patch { Control = color, Places = places, Bytes = () => new byte[] { color.BackColor.R, color.BackColor.G, color.BackColor.B, (byte)color.Tag } });
+		}
+
+		static void SetColor(Label color, float[] rgba)
+		{
+			color.BackColor = Color.FromArgb((int)rgba[0], (int)rgba[1], (int)rgba[2]);
+			color.Tag = (byte)rgba[3];
+		}
+
+		private void color_LBL_Click(object sender, EventArgs e)
+		{
+			Label color = (Label)sender;
+			using (ColorDialog dialog = new ColorDialog())
+			{
+				dialog.Color = color.BackColor;
+				if (dialog.ShowDialog(this) == DialogResult.OK)
+					color.BackColor = dialog.Color;
+			}
+		}
+
+		private void default_BTN_Click(object sender, EventArgs e)
+		{
+			SetColor(exhiColor_LBL, PatchOffsets.ColorExhi_Def);
+			SetColor(uefaColor_LBL, PatchOffsets.ColorUefa_Def);
+			SetColor(copaColor_LBL, PatchOffsets.ColorCopa_Def);
 		}
 
 		private void save_BTN_Click(object sender, EventArgs e)

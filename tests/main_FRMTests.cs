@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using NUnit.Framework;
@@ -75,6 +76,7 @@ namespace ReplayDisabler.Tests
 			Open(data);
 			foreach (CheckBox toggle in Toggles())
 				Assert.IsFalse(toggle.Enabled, toggle.Name);
+			Assert.IsFalse(form.exhiColor_LBL.Enabled || form.uefaColor_LBL.Enabled || form.copaColor_LBL.Enabled || form.default_BTN.Enabled);
 			form.save_BTN.PerformClick();
 			Assert.AreEqual(data, File.ReadAllBytes(path));
 		}
@@ -101,6 +103,34 @@ namespace ReplayDisabler.Tests
 			Assert.AreEqual(PatchOffsets.ReplayOffsideEnabled[0], saved[replay + PatchOffsets.ReplayOffsideDistance[0]]);
 			Assert.AreEqual(PatchOffsets.ReplayLogoEnabled[0], saved[GameExe.PatternAt(PatchOffsets.ReplayLogoPatternA) + PatchOffsets.ReplayLogoDistanceA]);
 			Assert.AreEqual(PatchOffsets.ReplayGoalDisabled[0], saved[replay + PatchOffsets.ReplayGoalDistance]);
+		}
+
+		[Test]
+		public void CursorColoursAreReadChangedAndPutBackToDefault()
+		{
+			byte[] data = GameExe.Build(true);
+			int cursor = GameExe.PatternAt(PatchOffsets.CursorColorPattern);
+			new byte[] { 1, 2, 3, 4 }.CopyTo(data, cursor + PatchOffsets.CursorColorExhiDistance);
+			new byte[] { 5, 6, 7, 8 }.CopyTo(data, cursor + PatchOffsets.CursorColorUefaDistance);
+			new byte[] { 9, 10, 11, 12 }.CopyTo(data, cursor + PatchOffsets.CursorColorCopaDistance);
+			Open(data);
+			Assert.AreEqual(Color.FromArgb(1, 2, 3), form.exhiColor_LBL.BackColor);
+			Assert.AreEqual(Color.FromArgb(5, 6, 7), form.uefaColor_LBL.BackColor);
+			Assert.AreEqual(Color.FromArgb(9, 10, 11), form.copaColor_LBL.BackColor);
+
+			form.uefaColor_LBL.BackColor = Color.FromArgb(200, 100, 50);
+			form.save_BTN.PerformClick();
+			byte[] saved = File.ReadAllBytes(path);
+			Assert.AreEqual(new byte[] { 200, 100, 50, 8 }, new ArraySegment<byte>(saved, cursor + PatchOffsets.CursorColorUefaDistance, 4));
+			Assert.AreEqual(new byte[] { 1, 2, 3, 4 }, new ArraySegment<byte>(saved, cursor + PatchOffsets.CursorColorExhiDistance, 4));
+			Reopen();
+			Assert.AreEqual(Color.FromArgb(200, 100, 50), form.uefaColor_LBL.BackColor);
+
+			form.default_BTN.PerformClick();
+			form.save_BTN.PerformClick();
+			Assert.AreEqual(GameExe.Build(true), File.ReadAllBytes(path));
+			Reopen();
+			Assert.AreEqual(Color.FromArgb(35, 180, 255), form.copaColor_LBL.BackColor);
 		}
 	}
 }
