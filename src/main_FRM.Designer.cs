@@ -56,6 +56,10 @@ namespace ReplayDisabler
 			this.copaCursor_PB = new System.Windows.Forms.PictureBox();
 			this.copaColor_LBL = new System.Windows.Forms.Label();
 			this.default_BTN = new System.Windows.Forms.Button();
+			this.referee_LBL = new System.Windows.Forms.Label();
+			this.referee_CB = new System.Windows.Forms.ComboBox();
+			this.optionsFile_LBL = new System.Windows.Forms.Label();
+			this.optionsFile_TB = new System.Windows.Forms.TextBox();
 			this.save_BTN = new System.Windows.Forms.Button();
 			((System.ComponentModel.ISupportInitialize)(this.symbol_PB)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.exhiCursor_PB)).BeginInit();
@@ -289,12 +293,47 @@ namespace ReplayDisabler
 			this.default_BTN.Text = "Default";
 			this.default_BTN.Click += new System.EventHandler(this.default_BTN_Click);
 			// 
+			// referee_LBL
+			// 
+			this.referee_LBL.AutoSize = true;
+			this.referee_LBL.Location = new System.Drawing.Point(12, 275);
+			this.referee_LBL.Name = "referee_LBL";
+			this.referee_LBL.Text = "Referee:";
+			// 
+			// referee_CB
+			// 
+			this.referee_CB.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.referee_CB.Items.AddRange(new object[] {
+			"Default",
+			"Tolerant A",
+			"Tolerant B",
+			"Strict A",
+			"Strict B"});
+			this.referee_CB.Location = new System.Drawing.Point(64, 272);
+			this.referee_CB.Name = "referee_CB";
+			this.referee_CB.Size = new System.Drawing.Size(160, 21);
+			this.referee_CB.TabIndex = 21;
+			// 
+			// optionsFile_LBL
+			// 
+			this.optionsFile_LBL.AutoSize = true;
+			this.optionsFile_LBL.Location = new System.Drawing.Point(252, 275);
+			this.optionsFile_LBL.Name = "optionsFile_LBL";
+			this.optionsFile_LBL.Text = "Options file:";
+			// 
+			// optionsFile_TB
+			// 
+			this.optionsFile_TB.Location = new System.Drawing.Point(322, 272);
+			this.optionsFile_TB.Name = "optionsFile_TB";
+			this.optionsFile_TB.Size = new System.Drawing.Size(166, 20);
+			this.optionsFile_TB.TabIndex = 22;
+			// 
 			// save_BTN
 			// 
 			this.save_BTN.Enabled = false;
-			this.save_BTN.Location = new System.Drawing.Point(413, 272);
+			this.save_BTN.Location = new System.Drawing.Point(413, 308);
 			this.save_BTN.Name = "save_BTN";
-			this.save_BTN.TabIndex = 21;
+			this.save_BTN.TabIndex = 23;
 			this.save_BTN.Text = "Save";
 			this.save_BTN.Click += new System.EventHandler(this.save_BTN_Click);
 			// 
@@ -302,8 +341,12 @@ namespace ReplayDisabler
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.ClientSize = new System.Drawing.Size(500, 307);
+			this.ClientSize = new System.Drawing.Size(500, 343);
 			this.Controls.Add(this.save_BTN);
+			this.Controls.Add(this.optionsFile_TB);
+			this.Controls.Add(this.optionsFile_LBL);
+			this.Controls.Add(this.referee_CB);
+			this.Controls.Add(this.referee_LBL);
 			this.Controls.Add(this.default_BTN);
 			this.Controls.Add(this.copaColor_LBL);
 			this.Controls.Add(this.copaCursor_PB);
@@ -375,6 +418,10 @@ namespace ReplayDisabler
 		internal System.Windows.Forms.PictureBox copaCursor_PB;
 		internal System.Windows.Forms.Label copaColor_LBL;
 		internal System.Windows.Forms.Button default_BTN;
+		internal System.Windows.Forms.Label referee_LBL;
+		internal System.Windows.Forms.ComboBox referee_CB;
+		internal System.Windows.Forms.Label optionsFile_LBL;
+		internal System.Windows.Forms.TextBox optionsFile_TB;
 		internal System.Windows.Forms.Button save_BTN;
 	}
 }

@@ -17,6 +17,10 @@ namespace ReplayDisabler
 			public Func<byte[]> Bytes;
 		}
 
+		static readonly byte[][] refereePresets = new byte[][] {
+			PatchOffsets.RefereeDefault, PatchOffsets.RefereeTolerantA, PatchOffsets.RefereeTolerantB, PatchOffsets.RefereeStrictA, PatchOffsets.RefereeStrictB
+		};
+
 		string fileName;
 		List<Patch> patches = new List<Patch>();
 
@@ -91,6 +95,8 @@ namespace ReplayDisabler
 			ShowColor(data, uefaColor_LBL, PatchOffsets.CursorColorUefaDistance);
 			ShowColor(data, copaColor_LBL, PatchOffsets.CursorColorCopaDistance);
 			default_BTN.Enabled = PatchOffsets.CursorOffset >= 0;
+			ShowReferee(data);
+			ShowOptionsFile(data);
 		}
 
 		void ShowToggle(byte[] data, CheckBox box, long offset, byte[] enabled, byte[] disabled)
@@ -139,6 +145,25 @@ namespace ReplayDisabler
 			SetColor(exhiColor_LBL, PatchOffsets.ColorExhi_Def);
 			SetColor(uefaColor_LBL, PatchOffsets.ColorUefa_Def);
 			SetColor(copaColor_LBL, PatchOffsets.ColorCopa_Def);
+		}
+
+		void ShowReferee(byte[] data)
+		{
+			long[] places = Spread(PatchOffsets.RefereeOffset, PatchOffsets.RefereeDistance);
+			byte[] bytes = Read(data, places);
+			referee_CB.SelectedIndex = Array.FindIndex(refereePresets, preset => Same(bytes, preset));
+			referee_CB.Enabled = referee_CB.SelectedIndex >= 0;
+			patches.Add(new Patch { Control = referee_CB, Places = places, Bytes = () => refereePresets[referee_CB.SelectedIndex] });
+		}
+
+		void ShowOptionsFile(byte[] data)
+		{
+			long offset = PatchOffsets.OptionsFileOffset;
+			string text = offset < 0 ? "" : Encoding.ASCII.GetString(data, (int)offset, Array.IndexOf(data, (byte)0, (int)offset) - (int)offset);
+			optionsFile_TB.Enabled = offset >= 0;
+			optionsFile_TB.MaxLength = text.Length;
+			optionsFile_TB.Text = text;
+			patches.Add(new Patch { Control = optionsFile_TB, Places = Run(offset, text.Length), Bytes = () => Encoding.ASCII.GetBytes(optionsFile_TB.Text.PadRight(text.Length, '\0')) });
 		}
 
 		private void save_BTN_Click(object sender, EventArgs e)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Text;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -76,7 +77,8 @@ namespace ReplayDisabler.Tests
 			Open(data);
 			foreach (CheckBox toggle in Toggles())
 				Assert.IsFalse(toggle.Enabled, toggle.Name);
-			Assert.IsFalse(form.exhiColor_LBL.Enabled || form.uefaColor_LBL.Enabled || form.copaColor_LBL.Enabled || form.default_BTN.Enabled);
+			Assert.IsFalse(form.exhiColor_LBL.Enabled || form.uefaColor_LBL.Enabled || form.copaColor_LBL.Enabled || form.default_BTN.Enabled
+				|| form.referee_CB.Enabled || form.optionsFile_TB.Enabled);
 			form.save_BTN.PerformClick();
 			Assert.AreEqual(data, File.ReadAllBytes(path));
 		}
@@ -90,7 +92,10 @@ namespace ReplayDisabler.Tests
 			data[logo] = 0xFF;
 			data[replay + PatchOffsets.ReplayOffsideDistance[1]] = PatchOffsets.ReplayOffsideDisabled[1];
 			data[GameExe.PatternAt(PatchOffsets.ReplayLogoPatternD)] = 0;
+			int referee = GameExe.PatternAt(PatchOffsets.RefereePattern) + PatchOffsets.RefereeDistance[2];
+			data[referee] = 0;
 			Open(data);
+			Assert.IsFalse(form.referee_CB.Enabled);
 			foreach (CheckBox toggle in Toggles())
 			{
 				Assert.AreEqual(toggle != form.logo_CHK && toggle != form.offsideReplay_CHK && toggle != form.replayLogo_CHK, toggle.Enabled, toggle.Name);
@@ -103,6 +108,7 @@ namespace ReplayDisabler.Tests
 			Assert.AreEqual(PatchOffsets.ReplayOffsideEnabled[0], saved[replay + PatchOffsets.ReplayOffsideDistance[0]]);
 			Assert.AreEqual(PatchOffsets.ReplayLogoEnabled[0], saved[GameExe.PatternAt(PatchOffsets.ReplayLogoPatternA) + PatchOffsets.ReplayLogoDistanceA]);
 			Assert.AreEqual(PatchOffsets.ReplayGoalDisabled[0], saved[replay + PatchOffsets.ReplayGoalDistance]);
+			Assert.AreEqual(0, saved[referee]);
 		}
 
 		[Test]
@@ -131,6 +137,36 @@ namespace ReplayDisabler.Tests
 			Assert.AreEqual(GameExe.Build(true), File.ReadAllBytes(path));
 			Reopen();
 			Assert.AreEqual(Color.FromArgb(35, 180, 255), form.copaColor_LBL.BackColor);
+		}
+
+		[Test]
+		public void RefereePresetIsReadChangedAndSaved()
+		{
+			Open(GameExe.Build(true));
+			Assert.AreEqual("Default", form.referee_CB.Text);
+			form.referee_CB.SelectedIndex = 3;
+			form.save_BTN.PerformClick();
+			int referee = GameExe.PatternAt(PatchOffsets.RefereePattern);
+			byte[] saved = File.ReadAllBytes(path);
+			for (int i = 0; i < 3; i++)
+				Assert.AreEqual(PatchOffsets.RefereeStrictA[i], saved[referee + PatchOffsets.RefereeDistance[i]]);
+			Reopen();
+			Assert.AreEqual("Strict A", form.referee_CB.Text);
+		}
+
+		[Test]
+		public void OptionsFileNameIsReadAndSavedNulPadded()
+		{
+			Open(GameExe.Build(true));
+			Assert.AreEqual(GameExe.OptionsFileName, form.optionsFile_TB.Text);
+			Assert.AreEqual(GameExe.OptionsFileName.Length, form.optionsFile_TB.MaxLength);
+			form.optionsFile_TB.Text = "SHORT";
+			form.save_BTN.PerformClick();
+			byte[] expected = GameExe.Build(true);
+			Encoding.ASCII.GetBytes("SHORT".PadRight(GameExe.OptionsFileName.Length, '\0')).CopyTo(expected, GameExe.PatternAt(PatchOffsets.OptionsFilePattern) + PatchOffsets.OptionsFileDistance);
+			Assert.AreEqual(expected, File.ReadAllBytes(path));
+			Reopen();
+			Assert.AreEqual("SHORT", form.optionsFile_TB.Text);
 		}
 	}
 }
