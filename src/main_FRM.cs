@@ -42,10 +42,11 @@ namespace ReplayDisabler
 
 		internal void OpenFile(string path)
 		{
+			byte[] data = File.ReadAllBytes(path);
 			fileName = path;
 			path_TB.Text = path;
 			save_BTN.Enabled = true;
-			ShowPatches(File.ReadAllBytes(path));
+			ShowPatches(data);
 		}
 
 		void ShowPatches(byte[] data)

@@ -55,6 +55,13 @@ namespace ReplayDisabler.Tests
 			Assert.AreEqual(18, Toggles().Count);
 			foreach (CheckBox toggle in Toggles())
 				Assert.IsTrue(toggle.Enabled && toggle.Checked, toggle.Name);
+			string locked = Path.GetTempFileName();
+			using (new FileStream(locked, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+				Assert.Throws<IOException>(() => form.OpenFile(locked));
+			form.save_BTN.PerformClick();
+			Assert.AreEqual(path, form.path_TB.Text);
+			Assert.AreEqual(0, new FileInfo(locked).Length);
+			File.Delete(locked);
 		}
 
 		[Test]
